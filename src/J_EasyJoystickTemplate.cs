@@ -1,0 +1,11 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Empty placeholder component with no fields or behaviour.
+/// </summary>
+[Serializable]
+public class J_EasyJoystickTemplate : MonoBehaviour
+{
+	public J_EasyJoystickTemplate() {}
+}
