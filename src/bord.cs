@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class bord : MonoBehaviour
 {
+	public Camera cam;
+	public int type;
 	public bord() {}
 	public virtual void Start ()
 	{

@@ -4,6 +4,11 @@ using UnityEngine;
 [Serializable]
 public partial class wandering : MonoBehaviour
 {
+	public float Speed;
+	public int Range;
+	public Vector3 wayPoint;
+	public bool isAttacking;
+	public bool isAttacking2;
 	public wandering()
 	{
 		Speed = 0.1f;
