@@ -11,7 +11,7 @@ for (int type = 1; type < 3; type++)
 wandering wolf = new GameObject().AddComponent<wandering>();
 wolf.Start();
 Time.deltaTime = 0.5f;
-for (int frame = 1; frame <= 600; frame++)
+for (int frame = 1; frame < 600; frame++)
 {
 	if (frame % 200 == 0)
 		wolf.AttackingWolf();
