@@ -7,5 +7,4 @@ using UnityEngine;
 [Serializable]
 public class J_EasyButtonTemplate : MonoBehaviour
 {
-	public J_EasyButtonTemplate() {}
 }

@@ -7,5 +7,4 @@ using UnityEngine;
 [Serializable]
 public class J_EasyJoystickTemplate : MonoBehaviour
 {
-	public J_EasyJoystickTemplate() {}
 }

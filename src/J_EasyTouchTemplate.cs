@@ -7,5 +7,4 @@ using UnityEngine;
 [Serializable]
 public class J_EasyTouchTemplate : MonoBehaviour
 {
-	public J_EasyTouchTemplate() {}
 }

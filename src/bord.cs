@@ -6,7 +6,6 @@ public partial class bord : MonoBehaviour
 {
 	public Camera cam;
 	public int type;
-	public bord() {}
 	public virtual void Start ()
 	{
 		cam = GameObject.FindGameObjectWithTag("MainCamera").GetComponent<Camera>();
