@@ -37,7 +37,7 @@ public partial class wandering : MonoBehaviour
 		{
 			transform.position += transform.TransformDirection(Vector3.forward) * Speed * Time.deltaTime;
 			// Within 3 units of the waypoint counts as arrival.
-			if (!((transform.position - wayPoint).magnitude >= 3))
+			if ((transform.position - wayPoint).magnitude < 3)
 			{
 				if (!isAttacking)
 				{
